@@ -17,6 +17,6 @@ var timer = new KillAfterTimer { gameObject = new GameObject(), seconds = float.
 ((Action)Delegate.CreateDelegate(typeof(Action), timer, "Start"))();
 float time = 0, until = ((WaitForSeconds)timer.coroutine.Current).seconds;
 while (!timer.gameObject.destroyed)
-    if ((time += 0.5f) >= until) timer.coroutine.MoveNext();
+    if ((time += 0.5f) >= until && !timer.coroutine.MoveNext()) break;
 
-Console.WriteLine($"{animator.trigger}, active {button.activeSelf}, destroyed {button.destroyed}, timer {time} s");
+Console.WriteLine($"{animator.trigger}, active {button.activeSelf}, destroyed {button.destroyed}, timer {(timer.gameObject.destroyed ? time : -1)} s");
